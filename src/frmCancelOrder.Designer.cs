@@ -1,0 +1,201 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace RESTO
+{
+    [DesignerGenerated()]
+    public partial class frmCancelOrder : System.Windows.Forms.Form
+    {
+        [DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        private System.ComponentModel.IContainer components;
+
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            Panel1 = new Panel();
+            Label4 = new Label();
+            Label2 = new Label();
+            DataGridView1 = new DataGridView();
+            Column1 = new DataGridViewTextBoxColumn();
+            Column2 = new DataGridViewTextBoxColumn();
+            Column3 = new DataGridViewTextBoxColumn();
+            Column4 = new DataGridViewTextBoxColumn();
+            Column5 = new DataGridViewTextBoxColumn();
+            Column6 = new DataGridViewTextBoxColumn();
+            colCancel = new DataGridViewLinkColumn();
+            Panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)DataGridView1).BeginInit();
+            SuspendLayout();
+            // 
+            // Panel1
+            // 
+            Panel1.BackColor = Color.FromArgb(45, 52, 54);
+            Panel1.Controls.Add(Label2);
+            Panel1.Controls.Add(Label4);
+            Panel1.Dock = DockStyle.Top;
+            Panel1.Location = new Point(0, 0);
+            Panel1.Name = "Panel1";
+            Panel1.Size = new Size(700, 33);
+            Panel1.TabIndex = 0;
+            // 
+            // Label2
+            // 
+            Label2.AutoSize = true;
+            Label2.ForeColor = Color.White;
+            Label2.Location = new Point(6, 8);
+            Label2.Name = "Label2";
+            Label2.Size = new Size(100, 15);
+            Label2.TabIndex = 1;
+            Label2.Text = "CANCEL ORDER";
+            // 
+            // Label4
+            // 
+            Label4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            Label4.AutoSize = true;
+            Label4.Cursor = Cursors.Hand;
+            Label4.ForeColor = Color.White;
+            Label4.Location = new Point(641, 8);
+            Label4.Name = "Label4";
+            Label4.Size = new Size(54, 15);
+            Label4.TabIndex = 0;
+            Label4.Text = "[ CLOSE ]";
+            // 
+            // DataGridView1
+            // 
+            DataGridView1.AllowUserToAddRows = false;
+            DataGridView1.BackgroundColor = Color.White;
+            DataGridView1.ColumnHeadersHeight = 26;
+            DataGridView1.Columns.AddRange(new DataGridViewColumn[] { Column1, Column2, Column3, Column4, Column5, Column6, colCancel });
+            DataGridView1.Location = new Point(6, 40);
+            DataGridView1.Name = "DataGridView1";
+            DataGridView1.ReadOnly = true;
+            DataGridView1.RowHeadersVisible = false;
+            DataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            DataGridView1.Size = new Size(688, 352);
+            DataGridView1.TabIndex = 2;
+            // 
+            // Column1
+            // 
+            Column1.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column1.HeaderText = "ID";
+            Column1.Name = "Column1";
+            Column1.Visible = false;
+            // 
+            // Column2
+            // 
+            Column2.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column2.HeaderText = "Transaction No";
+            Column2.Name = "Column2";
+            // 
+            // Column3
+            // 
+            Column3.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            Column3.HeaderText = "Description";
+            Column3.Name = "Column3";
+            // 
+            // Column4
+            // 
+            Column4.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column4.HeaderText = "Price";
+            Column4.Name = "Column4";
+            // 
+            // Column5
+            // 
+            Column5.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column5.HeaderText = "Qty";
+            Column5.Name = "Column5";
+            // 
+            // Column6
+            // 
+            Column6.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column6.HeaderText = "Total";
+            Column6.Name = "Column6";
+            // 
+            // colCancel
+            // 
+            colCancel.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            colCancel.HeaderText = "";
+            colCancel.Name = "colCancel";
+            colCancel.Text = "CANCEL";
+            colCancel.UseColumnTextForLinkValue = true;
+            // 
+            // frmCancelOrder
+            // 
+            AutoScaleDimensions = new SizeF(7.0f, 15.0f);
+            AutoScaleMode = AutoScaleMode.Font;
+            BackColor = Color.White;
+            ClientSize = new Size(700, 400);
+            ControlBox = false;
+            Controls.Add(DataGridView1);
+            Controls.Add(Panel1);
+            Font = new Font("Calibri", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            FormBorderStyle = FormBorderStyle.FixedSingle;
+            Name = "frmCancelOrder";
+            StartPosition = FormStartPosition.CenterScreen;
+            Panel1.ResumeLayout(false);
+            Panel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)DataGridView1).EndInit();
+            ResumeLayout(false);
+        }
+
+        internal virtual Panel Panel1 { get; set; }
+        internal virtual Label Label2 { get; set; }
+        internal virtual DataGridViewTextBoxColumn Column1 { get; set; }
+        internal virtual DataGridViewTextBoxColumn Column2 { get; set; }
+        internal virtual DataGridViewTextBoxColumn Column3 { get; set; }
+        internal virtual DataGridViewTextBoxColumn Column4 { get; set; }
+        internal virtual DataGridViewTextBoxColumn Column5 { get; set; }
+        internal virtual DataGridViewTextBoxColumn Column6 { get; set; }
+        internal virtual DataGridViewLinkColumn colCancel { get; set; }
+
+        private Label _Label4;
+        internal virtual Label Label4
+        {
+            get { return _Label4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = Label4_Click;
+                if (_Label4 != null)
+                    _Label4.Click -= handler;
+                _Label4 = value;
+                if (_Label4 != null)
+                    _Label4.Click += handler;
+            }
+        }
+
+        private DataGridView _DataGridView1;
+        internal virtual DataGridView DataGridView1
+        {
+            get { return _DataGridView1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DataGridViewCellEventHandler handler = DataGridView1_CellContentClick;
+                if (_DataGridView1 != null)
+                    _DataGridView1.CellContentClick -= handler;
+                _DataGridView1 = value;
+                if (_DataGridView1 != null)
+                    _DataGridView1.CellContentClick += handler;
+            }
+        }
+    }
+}

@@ -1,0 +1,154 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace RESTO
+{
+    [DesignerGenerated()]
+    public partial class frmStart : System.Windows.Forms.Form
+    {
+        [DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        private System.ComponentModel.IContainer components;
+
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            Panel1 = new Panel();
+            Label4 = new Label();
+            Label2 = new Label();
+            lbldate = new Label();
+            btnstart = new Button();
+            Panel1.SuspendLayout();
+            SuspendLayout();
+            // 
+            // Panel1
+            // 
+            Panel1.BackColor = Color.FromArgb(45, 52, 54);
+            Panel1.Controls.Add(Label2);
+            Panel1.Controls.Add(Label4);
+            Panel1.Dock = DockStyle.Top;
+            Panel1.Location = new Point(0, 0);
+            Panel1.Name = "Panel1";
+            Panel1.Size = new Size(366, 33);
+            Panel1.TabIndex = 0;
+            // 
+            // Label2
+            // 
+            Label2.AutoSize = true;
+            Label2.ForeColor = Color.White;
+            Label2.Location = new Point(6, 8);
+            Label2.Name = "Label2";
+            Label2.Size = new Size(118, 15);
+            Label2.TabIndex = 1;
+            Label2.Text = "START OF THE DAY";
+            // 
+            // Label4
+            // 
+            Label4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            Label4.AutoSize = true;
+            Label4.Cursor = Cursors.Hand;
+            Label4.ForeColor = Color.White;
+            Label4.Location = new Point(307, 8);
+            Label4.Name = "Label4";
+            Label4.Size = new Size(54, 15);
+            Label4.TabIndex = 0;
+            Label4.Text = "[ CLOSE ]";
+            // 
+            // lbldate
+            // 
+            lbldate.Font = new Font("Calibri", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lbldate.Location = new Point(12, 42);
+            lbldate.Name = "lbldate";
+            lbldate.Size = new Size(340, 30);
+            lbldate.TabIndex = 1;
+            lbldate.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // btnstart
+            // 
+            btnstart.BackColor = Color.FromArgb(46, 213, 115);
+            btnstart.Cursor = Cursors.Hand;
+            btnstart.FlatAppearance.BorderSize = 0;
+            btnstart.FlatStyle = FlatStyle.Flat;
+            btnstart.Font = new Font("Calibri", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            btnstart.ForeColor = Color.White;
+            btnstart.Location = new Point(12, 80);
+            btnstart.Name = "btnstart";
+            btnstart.Size = new Size(340, 39);
+            btnstart.TabIndex = 2;
+            btnstart.Text = "START";
+            btnstart.UseVisualStyleBackColor = false;
+            // 
+            // frmStart
+            // 
+            AutoScaleDimensions = new SizeF(7.0f, 15.0f);
+            AutoScaleMode = AutoScaleMode.Font;
+            BackColor = Color.White;
+            ClientSize = new Size(366, 130);
+            ControlBox = false;
+            Controls.Add(btnstart);
+            Controls.Add(lbldate);
+            Controls.Add(Panel1);
+            Font = new Font("Calibri", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            FormBorderStyle = FormBorderStyle.FixedSingle;
+            Name = "frmStart";
+            StartPosition = FormStartPosition.CenterScreen;
+            Panel1.ResumeLayout(false);
+            Panel1.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
+        internal virtual Panel Panel1 { get; set; }
+        internal virtual Label Label2 { get; set; }
+        internal virtual Label lbldate { get; set; }
+
+        private Label _Label4;
+        internal virtual Label Label4
+        {
+            get { return _Label4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = Label4_Click;
+                if (_Label4 != null)
+                    _Label4.Click -= handler;
+                _Label4 = value;
+                if (_Label4 != null)
+                    _Label4.Click += handler;
+            }
+        }
+
+        private Button _btnstart;
+        internal virtual Button btnstart
+        {
+            get { return _btnstart; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = btnstart_Click;
+                if (_btnstart != null)
+                    _btnstart.Click -= handler;
+                _btnstart = value;
+                if (_btnstart != null)
+                    _btnstart.Click += handler;
+            }
+        }
+    }
+}
