@@ -1,4 +1,7 @@
+using System;
 using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
 
 namespace RESTO.My
@@ -21,6 +24,23 @@ namespace RESTO.My
             EnableVisualStyles = true;
             SaveMySettingsOnExit = true;
             ShutdownStyle = ShutdownMode.AfterMainFormCloses;
+            System.Windows.Forms.Application.Idle += EnableForms;
+        }
+
+        /// <summary>
+        /// The forms close their dialogs with Dispose. Under Mono a modal form that is disposed
+        /// instead of closed leaves the forms beneath it disabled, so when the message loop is idle
+        /// the top modal form, or every form when none is modal, is enabled again.
+        /// </summary>
+        private static void EnableForms(object sender, EventArgs e)
+        {
+            var forms = System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+            var top = forms.LastOrDefault(f => f.Modal);
+            foreach (var f in forms)
+            {
+                if ((top == null || f == top) && !f.Enabled)
+                    f.Enabled = true;
+            }
         }
 
         [DebuggerStepThrough()]
