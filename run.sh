@@ -46,7 +46,7 @@ if [ "$mode" = test ]; then
     dotnet build tests/RESTO.Tests.csproj
     runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner/3.16.3/tools/nunit3-console.exe
     status=0
-    mono "$runner" tests/bin/Debug/net48/RESTO.Tests.dll --noresult --workers=0 || status=$?
+    mono "$runner" tests/bin/Debug/net48/RESTO.Tests.dll --noresult --workers=0 --inprocess || status=$?
     mysqladmin --socket="$DB/sock" -u root shutdown
     exit $status
 else

@@ -749,7 +749,7 @@ namespace RESTO
                 }
                 else
                 {
-                    txtchange.Text = Strings.Format(cchange, "Rp, ###,###");
+                    txtchange.Text = Strings.Format(cchange, "Rp, ###,##0");
                 }
             }
             catch (Exception ex)

@@ -25,11 +25,11 @@ namespace RESTO.Tests
             Ui.OnDialog<frmdaftarUser>(f =>
             {
                 f.txtuser.Text = "admin";
-                f.btnsave.PerformClick();
+                Ui.Press(f.btnsave);
                 f.txtpass.Text = "secret";
                 f.txtnama.Text = "Budi";
                 f.cbrole.Text = "Administrator";
-                f.btnsave.PerformClick();
+                Ui.Press(f.btnsave);
             });
             Login("admin", "secret");
             Assert.That(Ui.Messages, Is.EqualTo(new[] { "Silahkan di isi dulu", "Yakin simpan data ini", "Data berhasil di simpan", "Selamat datang - Budi" }));
@@ -81,7 +81,7 @@ namespace RESTO.Tests
             var f = My.MyProject.Forms.frmLogin;
             f.Show();
             Ui.Answer = DialogResult.No;
-            f.Button1.PerformClick();
+            Ui.Press(f.Button1);
             Assert.That(Ui.Messages, Is.EqualTo(new[] { "Yakin ingin Keluar dari Application?" }));
             Assert.That(f.Visible);
         }

@@ -74,12 +74,33 @@ namespace RESTO.Tests
             }
         }
 
-        /// <summary>Raises a control's protected On... method, as a user's action does.</summary>
+        /// <summary>
+        /// Raises a control's protected On... method, as a user's action does. The message loop
+        /// goes idle first, as it does between a user's actions.
+        /// </summary>
         public static void Raise(object target, string method, EventArgs args)
         {
+            Application.RaiseIdle(EventArgs.Empty);
             var m = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .First(x => x.Name == method && x.GetParameters().Length == 1 && x.GetParameters()[0].ParameterType.IsInstanceOfType(args));
             m.Invoke(target, new object[] { args });
+        }
+
+        public static void Idle()
+        {
+            Application.RaiseIdle(EventArgs.Empty);
+        }
+
+        public static void Press(IButtonControl b)
+        {
+            Idle();
+            b.PerformClick();
+        }
+
+        public static void Press(ToolStripItem b)
+        {
+            Idle();
+            b.PerformClick();
         }
 
         public static void Click(Control c)
@@ -146,6 +167,7 @@ namespace RESTO.Tests
                 f.Dispose();
             Ui.Reset();
             Db.Clear();
+            Module1.startid = null;
             // The program's own start hooks in what it needs under Mono.
             var app = My.MyProject.Application;
         }
@@ -155,11 +177,9 @@ namespace RESTO.Tests
         {
             var f = My.MyProject.Forms.frmLogin;
             f.Show();
-            // The message loop's idle time, as between a user's actions.
-            Application.RaiseIdle(System.EventArgs.Empty);
             f.txtuser.Text = username;
             f.txtpass.Text = password;
-            f.btnlogin.PerformClick();
+            Ui.Press(f.btnlogin);
         }
 
         internal static FrmPOS LoginCashier()
