@@ -37,7 +37,7 @@ mysql --socket="$DB/sock" -u root $NAME < src/resto.sql
 
 # A display for Windows Forms
 if [ -z "$DISPLAY" ]; then
-    Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 &
+    Xvfb :99 -screen 0 1600x900x24 >/dev/null 2>&1 &
     export DISPLAY=:99
     sleep 1
 fi

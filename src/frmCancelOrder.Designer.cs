@@ -94,14 +94,14 @@ namespace RESTO
             // 
             // Column1
             // 
-            Column1.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column1.Width = 80;
             Column1.HeaderText = "ID";
             Column1.Name = "Column1";
             Column1.Visible = false;
             // 
             // Column2
             // 
-            Column2.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column2.Width = 110;
             Column2.HeaderText = "Transaction No";
             Column2.Name = "Column2";
             // 
@@ -113,29 +113,27 @@ namespace RESTO
             // 
             // Column4
             // 
-            Column4.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column4.Width = 80;
             Column4.HeaderText = "Price";
             Column4.Name = "Column4";
             // 
             // Column5
             // 
-            Column5.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column5.Width = 80;
             Column5.HeaderText = "Qty";
             Column5.Name = "Column5";
             // 
             // Column6
             // 
-            Column6.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column6.Width = 80;
             Column6.HeaderText = "Total";
             Column6.Name = "Column6";
             // 
             // colCancel
             // 
-            colCancel.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            colCancel.Width = 80;
             colCancel.HeaderText = "";
             colCancel.Name = "colCancel";
-            colCancel.Text = "CANCEL";
-            colCancel.UseColumnTextForLinkValue = true;
             // 
             // frmCancelOrder
             // 

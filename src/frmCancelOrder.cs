@@ -42,7 +42,7 @@ namespace RESTO
             Module1.cm.Parameters.AddWithValue("@tdate", DateAndTime.Now.ToString("yyyy-MM-dd"));
             Module1.dr = Module1.cm.ExecuteReader();
             while (Module1.dr.Read())
-                DataGridView1.Rows.Add(Module1.dr["id"].ToString(), Module1.dr["transno"].ToString(), Module1.dr["description"].ToString(), Module1.dr["price"].ToString(), Module1.dr["qty"].ToString(), Module1.dr["total"].ToString());
+                DataGridView1.Rows.Add(Module1.dr["id"].ToString(), Module1.dr["transno"].ToString(), Module1.dr["description"].ToString(), Module1.dr["price"].ToString(), Module1.dr["qty"].ToString(), Module1.dr["total"].ToString(), "CANCEL");
             Module1.dr.Close();
             Module1.cn.Close();
         }

@@ -118,19 +118,19 @@ namespace RESTO
             // 
             // Column2
             // 
-            Column2.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column2.Width = 80;
             Column2.HeaderText = "Time";
             Column2.Name = "Column2";
             // 
             // Column3
             // 
-            Column3.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column3.Width = 80;
             Column3.HeaderText = "Kasir";
             Column3.Name = "Column3";
             // 
             // Column4
             // 
-            Column4.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            Column4.Width = 80;
             Column4.HeaderText = "Total";
             Column4.Name = "Column4";
             // 
