@@ -37,8 +37,10 @@ mysql --socket="$DB/sock" -u root $NAME < src/resto.sql
 
 # A display for Windows Forms
 if [ -z "$DISPLAY" ]; then
-    Xvfb :99 -screen 0 1600x900x24 >/dev/null 2>&1 &
-    export DISPLAY=:99
+    n=99
+    while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
+    Xvfb :$n -screen 0 1600x900x24 >/dev/null 2>&1 &
+    export DISPLAY=:$n
     sleep 1
 fi
 
