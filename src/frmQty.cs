@@ -65,13 +65,13 @@ namespace RESTO
         {
             try
             {
-                if (Operators.CompareString(txtqty.Text, string.Empty, false) == 0 || Conversions.ToDouble(txtqty.Text) <= 0)
+                double qty = Operators.CompareString(txtqty.Text, string.Empty, false) == 0 ? 0 : Conversions.ToDouble(txtqty.Text);
+                if (qty <= 0)
                 {
                     Interaction.MsgBox("Silahkan di isi dulu", MsgBoxStyle.Information, null);
                     return;
                 }
 
-                double qty = Conversions.ToDouble(txtqty.Text);
                 var pos = My.MyProject.Forms.FrmPOS;
                 Module1.cn.Open();
                 Module1.cm = new MySqlCommand("insert into tblcart (transno,pid,price,qty,total,tdate,status,tableno) values (@transno,@pid,@price,@qty,@total,@tdate,'Pending',@tableno)", Module1.cn);
