@@ -435,7 +435,7 @@ namespace RESTO {
             var count = 0;
             while (Module1.dr.Read()) {
                 count += 1;
-                DataGridView1.Rows.Add(count, Module1.dr["id"].ToString(), Module1.dr["description"].ToString(), Module1.dr["price"].ToString(), Module1.dr["category"].ToString(), Module1.dr["weight"].ToString(), new System.Drawing.Bitmap(new System.IO.MemoryStream((byte[])Module1.dr["image"])), Module1.dr["status"].ToString());
+                DataGridView1.Rows.Add(count, Module1.dr["id"].ToString(), Module1.dr["description"].ToString(), Module1.dr["price"].ToString(), Module1.dr["category"].ToString(), Conversions.ToBoolean(Module1.dr["weight"].ToString()), new System.Drawing.Bitmap(new System.IO.MemoryStream((byte[])Module1.dr["image"])), Module1.dr["status"].ToString());
             }
             Module1.dr.Close();
             Module1.cn.Close();

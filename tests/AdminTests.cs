@@ -32,14 +32,18 @@ namespace RESTO.Tests
             Db.AddProduct("Es Teh", 5000, "Minuman", true);
             var main = LoginAdmin();
             string[] shown = null;
+            object[] weights = null;
             Ui.OnDialog<frmProductList>(l =>
             {
                 shown = l.DataGridView1.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells[2].Value, r.Cells[3].Value, r.Cells[4].Value, r.Cells[5].Value, r.Cells[6].Value is Image, r.Cells[7].Value)).ToArray();
+                weights = l.DataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[5].Value).ToArray();
                 Ui.CellClick(l.DataGridView1, "colDelete", 0);
                 l.Dispose();
             });
             Ui.Press(main.btnProduct);
             Assert.That(shown, Is.EqualTo(new[] { "Nasi Goreng|25000|Makanan|False|True|ADA", "Es Teh|5000|Minuman|True|True|ADA" }));
+            // A check-box cell under Mono is ticked only for a Boolean value.
+            Assert.That(weights, Is.EqualTo(new object[] { false, true }));
             Assert.That(Ui.Messages, Is.EqualTo(new[] { "Delete data ini", "Data berhasil di hapus" }));
             Assert.That(Db.Scalar("select group_concat(description) from tblproduct"), Is.EqualTo("Es Teh"));
             Assert.That(Db.Scalar("select concat(username,': ',action) from tblaudit"), Is.EqualTo("admin: Delete Product Nasi Goreng; category Makanan; price 25000"));
