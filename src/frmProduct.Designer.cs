@@ -396,7 +396,9 @@ namespace RESTO
             txtdesc.Clear();
             txtprice.Clear();
             cbCategory.Text = "";
+            cbCategory.SelectedIndex = -1;
             cbstatus.Text = "";
+            cbstatus.SelectedIndex = -1;
             txtid.Text = "(Auto)";
             PictureBox1.BackgroundImage = null;
             btnsave.Enabled = true;

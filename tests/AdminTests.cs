@@ -65,23 +65,30 @@ namespace RESTO.Tests
             Ui.OnDialog<frmProduct>(p =>
             {
                 p.txtdesc.Text = "Nasi Goreng";
-                p.cbCategory.Text = "Makanan";
+                p.cbCategory.SelectedIndex = 0;
                 p.txtprice.Text = "25000";
-                p.cbstatus.Text = "ADA";
+                p.cbstatus.SelectedIndex = 0;
                 p.CheckBox1.Checked = true;
                 Ui.Press(p.btnsave);
                 // What "Browser image" leaves behind once a file is chosen.
                 p.PictureBox1.BackgroundImage = new Bitmap(8, 8);
                 p.OpenFileDialog1.FileName = "/tmp/nasi.png";
                 Ui.Press(p.btnsave);
+                // A second product of the same category and status, picked again from the lists.
+                p.txtdesc.Text = "Es Teh";
+                p.cbCategory.SelectedIndex = 0;
+                p.txtprice.Text = "9000";
+                p.cbstatus.SelectedIndex = 0;
+                p.PictureBox1.BackgroundImage = new Bitmap(8, 8);
+                Ui.Press(p.btnsave);
                 p.Dispose();
             });
             Ui.Press(main.btnProduct);
-            Assert.That(Ui.Messages, Is.EqualTo(new[] { "Silahkan di pilih dulu Gambarnya", "Yakin simpan data ini", "Data berhasil di simpan" }));
-            Assert.That(Db.Scalar("select concat_ws('|',description,price,category,weight,status,length(image)>0) from tblproduct"), Is.EqualTo("Nasi Goreng|25000|Makanan|True|ADA|1"));
-            Assert.That(Db.Scalar("select action from tblaudit"), Is.EqualTo("Add New Product  Nasi Goreng; category Makanan; price 25000"));
-            Assert.That(listed, Is.EqualTo(1));
-            Assert.That(main.lblProduct.Text, Is.EqualTo("1"));
+            Assert.That(Ui.Messages, Is.EqualTo(new[] { "Silahkan di pilih dulu Gambarnya", "Yakin simpan data ini", "Data berhasil di simpan", "Yakin simpan data ini", "Data berhasil di simpan" }));
+            Assert.That(Db.Scalar("select group_concat(concat_ws('|',description,price,category,weight,status,length(image)>0) order by id separator ';') from tblproduct"), Is.EqualTo("Nasi Goreng|25000|Makanan|True|ADA|1;Es Teh|9000|Makanan|True|ADA|1"));
+            Assert.That(Db.Scalar("select action from tblaudit limit 1"), Is.EqualTo("Add New Product  Nasi Goreng; category Makanan; price 25000"));
+            Assert.That(listed, Is.EqualTo(2));
+            Assert.That(main.lblProduct.Text, Is.EqualTo("2"));
         }
 
         [Test]
