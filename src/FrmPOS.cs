@@ -41,67 +41,87 @@ namespace RESTO
         public void LoadMenu()
         {
             FlowLayoutPanel2.AutoScroll = true;
-            FlowLayoutPanel2.Controls.Clear();
-            Module1.cn.Open();
-            // A LIKE match on _filter plus "%" is a prefix match. An empty _filter, as on first
-            // load, lists every product. A category name that is a prefix of another also pulls in
-            // the longer one's items.
-            Module1.cm = new MySqlCommand("select image,id, description, price, weight, status from tblproduct where category like @filter order by description", Module1.cn);
-            Module1.cm.Parameters.AddWithValue("@filter", _filter + "%");
-            Module1.dr = Module1.cm.ExecuteReader();
-            while (Module1.dr.Read())
+            // Clear only takes the tiles off the panel, so each is disposed first, with its
+            // labels and its image.
+            for (int i = FlowLayoutPanel2.Controls.Count - 1; i >= 0; i--)
             {
-                {
-                    // GetBytes with a null buffer returns the blob length in bytes. The buffer is
-                    // one byte longer than the copied data, and the extra trailing zero byte is
-                    // passed to the Bitmap stream with the image. The checked casts throw if a
-                    // blob exceeds int range.
-                    long n = Module1.dr.GetBytes(0, 0, null, 0, 0);
-                    byte[] data = new byte[checked((int)n) + 1];
-                    Module1.dr.GetBytes(0, 0L, data, 0, checked((int)n));
-                    pic = new PictureBox();
-                    pic.Width = 123;
-                    pic.Height = 123;
-                    pic.BackgroundImageLayout = ImageLayout.Stretch;
-                    // The stream is left open because a Bitmap built from a stream needs that
-                    // stream for as long as the image lives.
-                    var ms = new System.IO.MemoryStream(data);
-                    var bmp = new System.Drawing.Bitmap(ms);
-                    pic.BackgroundImage = bmp;
-                    // The picture and both labels carry the same id in Tag, so select_Click
-                    // resolves the product from whichever of the three was clicked.
-                    pic.Tag = Module1.dr["id"].ToString();
-                    LblDesc = new Label();
-                    LblDesc.BackColor = System.Drawing.Color.FromArgb(75, 207, 250);
-                    LblDesc.ForeColor = System.Drawing.Color.White;
-                    LblDesc.Text = Module1.dr["description"].ToString();
-                    LblDesc.Font = new System.Drawing.Font("Calibri", 10f, System.Drawing.FontStyle.Regular);
-                    LblDesc.Dock = DockStyle.Top;
-                    LblDesc.Cursor = Cursors.Hand;
-                    LblDesc.AutoSize = true;
-                    LblDesc.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-                    LblDesc.Tag = Module1.dr["id"].ToString();
-                    LblPrice = new Label();
-                    LblPrice.BackColor = System.Drawing.Color.FromArgb(255, 94, 87);
-                    LblPrice.ForeColor = System.Drawing.Color.White;
-                    LblPrice.Text = Module1.dr["price"].ToString();
-                    LblPrice.Font = new System.Drawing.Font("Calibri", 8f, System.Drawing.FontStyle.Regular);
-                    LblPrice.Dock = DockStyle.Bottom;
-                    LblPrice.Cursor = Cursors.Hand;
-                    LblPrice.AutoSize = true;
-                    LblPrice.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-                    LblPrice.Tag = Module1.dr["id"].ToString();
-                    pic.Controls.Add(LblDesc);
-                    FlowLayoutPanel2.Controls.Add(pic);
-                    pic.Controls.Add(LblPrice);
-                    pic.Click += select_Click;
-                    LblDesc.Click += select_Click;
-                    LblPrice.Click += select_Click;
-                }
+                FlowLayoutPanel2.Controls[i].BackgroundImage.Dispose();
+                FlowLayoutPanel2.Controls[i].Dispose();
             }
 
-            Module1.dr.Close();
-            Module1.cn.Close();
+            FlowLayoutPanel2.Controls.Clear();
+            try
+            {
+                Module1.cn.Open();
+                // An empty _filter, as on first load, matches "%" and lists every product; a
+                // category name matches only that category's items.
+                Module1.cm = new MySqlCommand("select image,id, description, price, weight, status from tblproduct where category like @filter order by description", Module1.cn);
+                Module1.cm.Parameters.AddWithValue("@filter", _filter == string.Empty ? "%" : _filter);
+                Module1.dr = Module1.cm.ExecuteReader();
+                while (Module1.dr.Read())
+                {
+                    {
+                        // GetBytes with a null buffer returns the blob length in bytes. The buffer is
+                        // one byte longer than the copied data, and the extra trailing zero byte is
+                        // passed to the Bitmap stream with the image. The checked casts throw if a
+                        // blob exceeds int range.
+                        long n = Module1.dr.GetBytes(0, 0, null, 0, 0);
+                        byte[] data = new byte[checked((int)n) + 1];
+                        Module1.dr.GetBytes(0, 0L, data, 0, checked((int)n));
+                        pic = new PictureBox();
+                        pic.Width = 123;
+                        pic.Height = 123;
+                        pic.BackgroundImageLayout = ImageLayout.Stretch;
+                        // The stream is left open because a Bitmap built from a stream needs that
+                        // stream for as long as the image lives.
+                        var ms = new System.IO.MemoryStream(data);
+                        var bmp = new System.Drawing.Bitmap(ms);
+                        pic.BackgroundImage = bmp;
+                        // The picture and both labels carry the same id in Tag, so select_Click
+                        // resolves the product from whichever of the three was clicked.
+                        pic.Tag = Module1.dr["id"].ToString();
+                        LblDesc = new Label();
+                        LblDesc.BackColor = System.Drawing.Color.FromArgb(75, 207, 250);
+                        LblDesc.ForeColor = System.Drawing.Color.White;
+                        LblDesc.Text = Module1.dr["description"].ToString();
+                        LblDesc.Font = new System.Drawing.Font("Calibri", 10f, System.Drawing.FontStyle.Regular);
+                        LblDesc.Dock = DockStyle.Top;
+                        LblDesc.Cursor = Cursors.Hand;
+                        LblDesc.AutoSize = true;
+                        LblDesc.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                        LblDesc.Tag = Module1.dr["id"].ToString();
+                        LblPrice = new Label();
+                        LblPrice.BackColor = System.Drawing.Color.FromArgb(255, 94, 87);
+                        LblPrice.ForeColor = System.Drawing.Color.White;
+                        LblPrice.Text = Module1.dr["price"].ToString();
+                        LblPrice.Font = new System.Drawing.Font("Calibri", 8f, System.Drawing.FontStyle.Regular);
+                        LblPrice.Dock = DockStyle.Bottom;
+                        LblPrice.Cursor = Cursors.Hand;
+                        LblPrice.AutoSize = true;
+                        LblPrice.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+                        LblPrice.Tag = Module1.dr["id"].ToString();
+                        pic.Controls.Add(LblDesc);
+                        FlowLayoutPanel2.Controls.Add(pic);
+                        pic.Controls.Add(LblPrice);
+                        pic.Click += select_Click;
+                        LblDesc.Click += select_Click;
+                        LblPrice.Click += select_Click;
+                    }
+                }
+
+                Module1.dr.Close();
+                Module1.cn.Close();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                var mess = ex;
+                // A product whose image cannot be read stops the loading here; the shared
+                // connection is closed, so the next Open does not fail.
+                Module1.cn.Close();
+                Interaction.MsgBox(mess.Message, MsgBoxStyle.Critical);
+                ProjectData.ClearProjectError();
+            }
         }
 
         public void select_Click(object sender, EventArgs e)
@@ -223,8 +243,8 @@ namespace RESTO
             Module1.cn.Close();
             // The format has no decimal places, and a sum of zero renders without digits.
             lblTotal.Text = Strings.Format(sum, "Rp, ###,###");
-            // Settling needs at least one cart row. An empty cart disables F2's button, though the
-            // F2 key calls the handler directly.
+            // Settling needs at least one cart row. An empty cart disables F2's button, and the
+            // F2 key with it.
             if (DataGridView1.Rows.Count < 1)
                 btnsattle.Enabled = false;
             else
@@ -267,8 +287,8 @@ namespace RESTO
 
         /// <summary>
         /// Numbers are the date as yyyyMMdd followed by a counter. The first of a day is the date
-        /// plus "0001", for example 202401150001. Later ones take the highest-id cart row for that
-        /// date plus one, so the second becomes 202401150002.
+        /// plus "0001", for example 202401150001. Later ones take the highest number in the cart
+        /// rows of that date plus one, so the second becomes 202401150002.
         /// </summary>
         public string GetTransno()
         {
@@ -277,7 +297,7 @@ namespace RESTO
             {
                 string d = DateAndTime.Now.ToString("yyyyMMdd");
                 Module1.cn.Open();
-                Module1.cm = new MySqlCommand("select * from tblcart where transno like @transno order by id desc", Module1.cn);
+                Module1.cm = new MySqlCommand("select * from tblcart where transno like @transno order by transno desc", Module1.cn);
                 Module1.cm.Parameters.AddWithValue("@transno", d + "%");
                 Module1.dr = Module1.cm.ExecuteReader();
                 Module1.dr.Read();
@@ -364,7 +384,7 @@ namespace RESTO
             // does. F5 is not handled here, although two buttons are labelled with it.
             if (e.KeyCode == Keys.F1)
                 btnNewOrder_Click(RuntimeHelpers.GetObjectValue(sender), e);
-            else if (e.KeyCode == Keys.F2)
+            else if (e.KeyCode == Keys.F2 && btnsattle.Enabled)
                 btnsattle_Click(RuntimeHelpers.GetObjectValue(sender), e);
             else if (e.KeyCode == Keys.F3)
                 btncancelOrder_Click(RuntimeHelpers.GetObjectValue(sender), e);

@@ -57,6 +57,8 @@ namespace RESTO
                 // The reduction is shared equally by every diner and then given only to
                 // cardholders. Example with 4 diners and 1 senior: 320 / 4 = 80 each, so the total
                 // is 1120 - 80 = 1040 and the discount shown is 80.
+                if (Conversions.ToDouble(dining) == 0)
+                    throw new DivideByZeroException();
                 double stot = amt / Conversions.ToDouble(dining);
                 double seniortotal = stot * Conversions.ToDouble(senior);
 
@@ -72,8 +74,9 @@ namespace RESTO
             {
                 ProjectData.SetProjectError(ex);
                 Exception a = ex;
-                // When a box is empty or not numeric, the conversions throw. The bill is then
-                // reloaded from the settlement screen and the total is reset.
+                // When a box is empty or not numeric, the conversions throw, and so does a diner
+                // count of zero. The bill is then reloaded from the settlement screen and the total
+                // is reset.
                 txtAmount.Text = My.MyProject.Forms.frmSattle.txtbill.Text;
                 txttotal.Text = "0.00";
                 ProjectData.ClearProjectError();
@@ -164,14 +167,25 @@ namespace RESTO
             {
                 if (Interaction.MsgBox("Delete data ini", Constants.vbYesNo | Constants.vbQuestion, null) == MsgBoxResult.Yes)
                 {
-                    Module1.cn.Open();
-                    Module1.cm = new MySqlCommand("delete from tblsenior where id like @id", Module1.cn);
-                    // Deletes by that row id, taken from the first column. The grid is then
-                    // reloaded.
-                    Module1.cm.Parameters.AddWithValue("@id", DataGridView1.Rows[e.RowIndex].Cells[0].Value.ToString());
-                    Module1.cm.ExecuteNonQuery();
-                    Module1.cn.Close();
-                    loadRecord();
+                    try
+                    {
+                        Module1.cn.Open();
+                        Module1.cm = new MySqlCommand("delete from tblsenior where id like @id", Module1.cn);
+                        // Deletes by that row id, taken from the first column. The grid is then
+                        // reloaded.
+                        Module1.cm.Parameters.AddWithValue("@id", DataGridView1.Rows[e.RowIndex].Cells[0].Value.ToString());
+                        Module1.cm.ExecuteNonQuery();
+                        Module1.cn.Close();
+                        loadRecord();
+                    }
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        Exception a = ex;
+                        Module1.cn.Close();
+                        Interaction.MsgBox(a.Message, Constants.vbCritical, null);
+                        ProjectData.ClearProjectError();
+                    }
                 }
             }
         }

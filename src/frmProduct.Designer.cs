@@ -322,8 +322,20 @@ namespace RESTO
             {
                 if (dialog2.ShowDialog() == DialogResult.OK)
                 {
-                    PictureBox1.BackgroundImage = Image.FromFile(dialog2.FileName);
-                    OpenFileDialog1.FileName = dialog2.FileName;
+                    try
+                    {
+                        // The image shown before is disposed once the new one has loaded.
+                        Image previous = PictureBox1.BackgroundImage;
+                        PictureBox1.BackgroundImage = Image.FromFile(dialog2.FileName);
+                        previous?.Dispose();
+                        OpenFileDialog1.FileName = dialog2.FileName;
+                    }
+                    catch (Exception exception1)
+                    {
+                        ProjectData.SetProjectError(exception1);
+                        Interaction.MsgBox(exception1.Message, MsgBoxStyle.Critical, null);
+                        ProjectData.ClearProjectError();
+                    }
                 }
             }
         }
@@ -344,7 +356,7 @@ namespace RESTO
                         {
                             MemoryStream stream = new MemoryStream();
                             PictureBox1.BackgroundImage.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
-                            byte[] buffer = stream.GetBuffer();
+                            byte[] buffer = stream.ToArray();
                             Module1.cn.Open();
                             Module1.cm = new MySqlCommand("insert into tblproduct (description,price,category,weight,image,Status)values(@description,@price,@category,@weight,@image,@Status)", Module1.cn);
                             MySqlParameterCollection parameters = Module1.cm.Parameters;
@@ -400,7 +412,9 @@ namespace RESTO
             cbstatus.Text = "";
             cbstatus.SelectedIndex = -1;
             txtid.Text = "(Auto)";
+            PictureBox1.BackgroundImage?.Dispose();
             PictureBox1.BackgroundImage = null;
+            OpenFileDialog1.FileName = "OpenFileDialog1";
             btnsave.Enabled = true;
             btnupdate.Enabled = false;
             txtdesc.Focus();
@@ -444,7 +458,7 @@ namespace RESTO
                     {
                         MemoryStream stream = new MemoryStream();
                         PictureBox1.BackgroundImage.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
-                        byte[] buffer = stream.GetBuffer();
+                        byte[] buffer = stream.ToArray();
                         Module1.cn.Open();
                         Module1.cm = new MySqlCommand("Update tblproduct set description=@description,price=@price,category=@category,weight=@weight,image=@image,Status=@Status where Id=@id", Module1.cn);
                         MySqlParameterCollection parameters = Module1.cm.Parameters;

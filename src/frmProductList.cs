@@ -429,16 +429,25 @@ namespace RESTO {
 
         public void LoadRecord() {
             DataGridView1.Rows.Clear();
-            Module1.cn.Open();
-            Module1.cm = new MySql.Data.MySqlClient.MySqlCommand("select * from tblproduct", Module1.cn);
-            Module1.dr = Module1.cm.ExecuteReader();
             var count = 0;
-            while (Module1.dr.Read()) {
-                count += 1;
-                DataGridView1.Rows.Add(count, Module1.dr["id"].ToString(), Module1.dr["description"].ToString(), Module1.dr["price"].ToString(), Module1.dr["category"].ToString(), Conversions.ToBoolean(Module1.dr["weight"].ToString()), new System.Drawing.Bitmap(new System.IO.MemoryStream((byte[])Module1.dr["image"])), Module1.dr["status"].ToString());
+            try {
+                Module1.cn.Open();
+                Module1.cm = new MySql.Data.MySqlClient.MySqlCommand("select * from tblproduct", Module1.cn);
+                Module1.dr = Module1.cm.ExecuteReader();
+                while (Module1.dr.Read()) {
+                    count += 1;
+                    DataGridView1.Rows.Add(count, Module1.dr["id"].ToString(), Module1.dr["description"].ToString(), Module1.dr["price"].ToString(), Module1.dr["category"].ToString(), Conversions.ToBoolean(Module1.dr["weight"].ToString()), new System.Drawing.Bitmap(new System.IO.MemoryStream((byte[])Module1.dr["image"])), Module1.dr["status"].ToString());
+                }
+                Module1.dr.Close();
+                Module1.cn.Close();
             }
-            Module1.dr.Close();
-            Module1.cn.Close();
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+                // The shared connection is closed, so the next Open does not fail.
+                Module1.cn.Close();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
+                ProjectData.ClearProjectError();
+            }
             var loopTo = DataGridView1.Rows.Count - 1;
             for (count = 0; count <= loopTo; count++) {
                 var row = DataGridView1.Rows[count];
@@ -455,29 +464,38 @@ namespace RESTO {
             var colName = DataGridView1.Columns[e.ColumnIndex].Name;
             if ((colName == "colEdit")) {
                 var frmPro = My.MyProject.Forms.frmProduct;
-                Module1.cn.Open();
-                Module1.cm = new MySql.Data.MySqlClient.MySqlCommand("select image from tblproduct where ID like @id", Module1.cn);
-                Module1.cm.Parameters.AddWithValue("@id", DataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString());
-                Module1.dr = Module1.cm.ExecuteReader();
-                while (Module1.dr.Read()) {
-                    {
-                        var withBlock = frmPro;
-                        long arraySize = Module1.dr.GetBytes(0, 0, null, 0, 0);
-                        var imageData = new byte[(int)arraySize + 1];
-                        Module1.dr.GetBytes(0, 0, imageData, 0, (int)arraySize);
-                        var ms = new System.IO.MemoryStream(imageData);
-                        var imagekosong = new System.Drawing.Bitmap(ms);
-                        withBlock.PictureBox1.BackgroundImage = imagekosong;
-                        withBlock.txtid.Text = DataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
-                        withBlock.txtdesc.Text = DataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString();
-                        withBlock.cbCategory.Text = DataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString();
-                        withBlock.txtprice.Text = DataGridView1.Rows[e.RowIndex].Cells[3].Value.ToString();
-                        withBlock.cbstatus.Text = DataGridView1.Rows[e.RowIndex].Cells[7].Value.ToString();
-                        withBlock.CheckBox1.Checked = Conversions.ToBoolean(DataGridView1.Rows[e.RowIndex].Cells[5].Value.ToString());
+                try {
+                    Module1.cn.Open();
+                    Module1.cm = new MySql.Data.MySqlClient.MySqlCommand("select image from tblproduct where ID like @id", Module1.cn);
+                    Module1.cm.Parameters.AddWithValue("@id", DataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString());
+                    Module1.dr = Module1.cm.ExecuteReader();
+                    while (Module1.dr.Read()) {
+                        {
+                            var withBlock = frmPro;
+                            long arraySize = Module1.dr.GetBytes(0, 0, null, 0, 0);
+                            var imageData = new byte[(int)arraySize + 1];
+                            Module1.dr.GetBytes(0, 0, imageData, 0, (int)arraySize);
+                            var ms = new System.IO.MemoryStream(imageData);
+                            var imagekosong = new System.Drawing.Bitmap(ms);
+                            withBlock.PictureBox1.BackgroundImage = imagekosong;
+                            withBlock.txtid.Text = DataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
+                            withBlock.txtdesc.Text = DataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString();
+                            withBlock.cbCategory.Text = DataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString();
+                            withBlock.txtprice.Text = DataGridView1.Rows[e.RowIndex].Cells[3].Value.ToString();
+                            withBlock.cbstatus.Text = DataGridView1.Rows[e.RowIndex].Cells[7].Value.ToString();
+                            withBlock.CheckBox1.Checked = Conversions.ToBoolean(DataGridView1.Rows[e.RowIndex].Cells[5].Value.ToString());
+                        }
                     }
+                    Module1.dr.Close();
+                    Module1.cn.Close();
                 }
-                Module1.dr.Close();
-                Module1.cn.Close();
+                catch (Exception ex) {
+                    ProjectData.SetProjectError(ex);
+                    Module1.cn.Close();
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
+                    ProjectData.ClearProjectError();
+                    return;
+                }
                 frmPro.LoadCategory();
                 frmPro.btnsave.Enabled = false;
                 frmPro.btnupdate.Enabled = true;
@@ -486,11 +504,20 @@ namespace RESTO {
             }
             else if ((colName == "colDelete")) {
                 if (Interaction.MsgBox("Delete data ini", MsgBoxStyle.YesNo | MsgBoxStyle.Question) == MsgBoxResult.Yes) {
-                    Module1.cn.Open();
-                    Module1.cm = new MySql.Data.MySqlClient.MySqlCommand("delete from tblproduct where id like @id", Module1.cn);
-                    Module1.cm.Parameters.AddWithValue("@id", DataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString());
-                    Module1.cm.ExecuteNonQuery();
-                    Module1.cn.Close();
+                    try {
+                        Module1.cn.Open();
+                        Module1.cm = new MySql.Data.MySqlClient.MySqlCommand("delete from tblproduct where id like @id", Module1.cn);
+                        Module1.cm.Parameters.AddWithValue("@id", DataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString());
+                        Module1.cm.ExecuteNonQuery();
+                        Module1.cn.Close();
+                    }
+                    catch (Exception ex) {
+                        ProjectData.SetProjectError(ex);
+                        Module1.cn.Close();
+                        Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
+                        ProjectData.ClearProjectError();
+                        return;
+                    }
                     Module1.AuditTrial("Delete Product " + DataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString() + "; category " + DataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString() + "; price " + DataGridView1.Rows[e.RowIndex].Cells[3].Value.ToString());
                     Interaction.MsgBox("Data berhasil di hapus", MsgBoxStyle.Information);
                     LoadRecord();

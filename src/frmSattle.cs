@@ -660,6 +660,7 @@ namespace RESTO
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 
@@ -793,8 +794,15 @@ namespace RESTO
             {
                 // Enter reformats the typed cash as currency and moves focus to the accept button,
                 // which lets the cashier confirm with a second key.
-                txtcash.Text = Strings.Format(VS.ToDouble(txtcash.Text), "Rp, ###,###");
-                btnAccepPayment.Focus();
+                try
+                {
+                    txtcash.Text = Strings.Format(VS.ToDouble(txtcash.Text), "Rp, ###,###");
+                    btnAccepPayment.Focus();
+                }
+                catch (Exception ex)
+                {
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
+                }
             }
         }
 

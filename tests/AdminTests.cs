@@ -48,6 +48,20 @@ namespace RESTO.Tests
             Assert.That(Db.Scalar("select group_concat(description) from tblproduct"), Is.EqualTo("Es Teh"));
             Assert.That(Db.Scalar("select concat(username,': ',action) from tblaudit"), Is.EqualTo("admin: Delete Product Nasi Goreng; category Makanan; price 25000"));
             Assert.That(main.lblProduct.Text, Is.EqualTo("1"));
+
+            // A product without an image stops the list with a message and leaves the connection
+            // closed.
+            Db.Scalar("insert into tblproduct (description,price,category,weight,status) values ('Jus',7000,'Minuman','False','ADA')");
+            Ui.Messages.Clear();
+            Ui.OnDialog<frmProductList>(l =>
+            {
+                shown = l.DataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()).ToArray();
+                l.Dispose();
+            });
+            Ui.Press(main.btnProduct);
+            Assert.That(Ui.Messages.Count, Is.EqualTo(1));
+            Assert.That(shown, Is.EqualTo(new[] { "Es Teh" }));
+            Assert.That(Module1.cn.State, Is.EqualTo(System.Data.ConnectionState.Closed));
         }
 
         [Test]
@@ -80,6 +94,7 @@ namespace RESTO.Tests
                 p.txtprice.Text = "9000";
                 p.cbstatus.SelectedIndex = 0;
                 p.PictureBox1.BackgroundImage = new Bitmap(8, 8);
+                p.OpenFileDialog1.FileName = "/tmp/esteh.png";
                 Ui.Press(p.btnsave);
                 p.Dispose();
             });

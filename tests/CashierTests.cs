@@ -59,18 +59,24 @@ namespace RESTO.Tests
         public void NewOrderNumbersTheDaysOrdersAndResumesAPendingTable()
         {
             Db.AddProduct("Nasi Goreng", 25000, "Makanan");
-            Db.Scalar("insert into tbltable (tableno) values ('Meja 1'), ('Meja 2')");
+            Db.Scalar("insert into tbltable (tableno) values ('Meja 1'), ('Meja 2'), ('Meja 3')");
             var pos = OpenDay();
             NewOrder(pos, "Meja 1");
             Assert.That(pos.lbltransaksi.Text + " " + pos.lbltable.Text, Is.EqualTo(today + "0001 Meja 1"));
             AddItem(pos, "Nasi Goreng", "1");
-            Ui.OnDialog<frmSelectTable>(t => Ui.Press(t.FlowLayoutPanel1.Controls.Cast<Button>().Last()));
+            Ui.OnDialog<frmSelectTable>(t => Ui.Press(t.FlowLayoutPanel1.Controls.Cast<Button>().First(b => b.Text == "Meja 2")));
             Ui.Key(pos, Keys.F1);
             Assert.That(pos.lbltransaksi.Text + " " + pos.lbltable.Text, Is.EqualTo(today + "0002 Meja 2"));
             Assert.That(Cart(pos), Is.Empty);
+            AddItem(pos, "Nasi Goreng", "3");
             NewOrder(pos, "Meja 1");
             Assert.That(pos.lbltransaksi.Text, Is.EqualTo(today + "0001"));
             Assert.That(Cart(pos), Is.EqualTo(new[] { "Nasi Goreng|25000|1|25000" }));
+            // The older order's newest line does not make the next number repeat the newer order's.
+            AddItem(pos, "Nasi Goreng", "2");
+            NewOrder(pos, "Meja 3");
+            Assert.That(pos.lbltransaksi.Text, Is.EqualTo(today + "0003"));
+            Assert.That(Cart(pos), Is.Empty);
         }
 
         [Test]
@@ -96,8 +102,19 @@ namespace RESTO.Tests
             Assert.That(Ui.Messages, Is.EqualTo(new[] { "silahkan Pilih New Order" }));
             Assert.That(menu(), Is.EqualTo(new[] { "Es Teh", "Nasi Goreng" }));
             NewOrder(pos, "Meja 1");
+            var before = pos.FlowLayoutPanel2.Controls.Cast<Control>().ToArray();
             Ui.Press(minuman);
             Assert.That(menu(), Is.EqualTo(new[] { "Es Teh" }));
+            Assert.That(before.All(p => p.IsDisposed));
+
+            // A product without an image stops the loading with a message, and the connection is
+            // free for the next category.
+            Db.Scalar("insert into tblproduct (description,price,category,weight,status) values ('Jus',7000,'Minuman','False','ADA')");
+            Ui.Press(minuman);
+            Assert.That(Ui.Messages.Count, Is.EqualTo(2));
+            Assert.That(menu(), Is.EqualTo(new[] { "Es Teh" }));
+            Ui.Press(pos.FlowLayoutPanel1.Controls.Cast<Button>().Single(b => b.Text == "Makanan"));
+            Assert.That(menu(), Is.EqualTo(new[] { "Nasi Goreng" }));
         }
 
         [Test]
@@ -157,6 +174,9 @@ namespace RESTO.Tests
             Ui.OnDialog<frmSattle>(s =>
             {
                 shown = string.Join("|", s.txtbill.Text, s.txtvat.Text, s.txttotal.Text);
+                s.txtcash.Text = "seribu";
+                Ui.Raise(s.txtcash, "OnKeyPress", new KeyPressEventArgs('\r'));
+                Ui.Press(s.btnAccepPayment);
                 s.txtcash.Text = "1000";
                 Ui.Press(s.btnAccepPayment);
                 s.txtcash.Text = "1120";
@@ -170,7 +190,8 @@ namespace RESTO.Tests
             });
             Ui.Key(pos, Keys.F2);
             Assert.That(shown, Is.EqualTo("Rp 1.120|Rp 120|Rp 1.120|Rp 0"));
-            Assert.That(Ui.Messages, Is.EqualTo(new[] { "Pembayaran Masih kurang", "Yakin ingin Simpan ini", "Payment Sukses" }));
+            Assert.That(new[] { Ui.Messages[0], Ui.Messages[1] }, Has.All.Contains("seribu"));
+            Assert.That(Ui.Messages.Skip(2), Is.EqualTo(new[] { "Pembayaran Masih kurang", "Yakin ingin Simpan ini", "Payment Sukses" }));
             Assert.That(Db.Scalar("select concat_ws('|',transno,total,vat,discount,totalbill,cash,schange,kasir) from tblsales"), Is.EqualTo(today + "0001|1120|120|0|1120|1120|0|Siti"));
             Assert.That(Db.Scalar("select group_concat(status) from tblcart"), Is.EqualTo("Completed"));
             Assert.That(receipt, Is.EqualTo("TRANSACTION NO : " + today + "0001|Nasi Goreng|1120|TOTAL : Rp 1.120|CASH : Rp 1.120|KEMBALIAN : Rp 0"));
