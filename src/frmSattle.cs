@@ -10,7 +10,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using static Microsoft.VisualBasic.Interaction;
 using static Microsoft.VisualBasic.CompilerServices.Operators;
 using static RESTO.Module1;
-using VS = Microsoft.VisualBasic.CompilerServices.Conversions;
 
 namespace RESTO
 {
@@ -642,12 +641,12 @@ namespace RESTO
         {
             try
             {
-                double gtotal = VS.ToDouble(txttotal.Text);
+                double gtotal = Conversions.ToDouble(txttotal.Text);
                 // change
-                double cchange = VS.ToDouble(txtcash.Text) - gtotal;
+                double cchange = Conversions.ToDouble(txtcash.Text) - gtotal;
                 // Cash less than the total stops the payment, so nothing is saved while change
                 // would be negative.
-                if (cchange < Conversions.ToDouble("0"))
+                if (cchange < 0)
                 {
                     Interaction.MsgBox("Pembayaran Masih kurang ", MsgBoxStyle.Information);
                     return;
@@ -678,15 +677,15 @@ namespace RESTO
                 // The sale row, the cart update and the receipt must all run before that label is
                 // replaced further down, so they share one key.
                 cm.Parameters.AddWithValue("@transno", My.MyProject.Forms.FrmPOS.lbltransaksi.Text);
-                cm.Parameters.AddWithValue("@total", VS.ToDouble(txttotal.Text));
+                cm.Parameters.AddWithValue("@total", Conversions.ToDouble(txttotal.Text));
                 cm.Parameters.AddWithValue("@sdate", sdate);
                 cm.Parameters.AddWithValue("@stime", stime);
                 cm.Parameters.AddWithValue("@kasir", str_nama);
-                cm.Parameters.AddWithValue("@vat", VS.ToDouble(txtvat.Text));
-                cm.Parameters.AddWithValue("@discount", VS.ToDouble(txtdiscont.Text));
-                cm.Parameters.AddWithValue("@totalbill", VS.ToDouble(txtbill.Text));
-                cm.Parameters.AddWithValue("@cash", VS.ToDouble(txtcash.Text));
-                cm.Parameters.AddWithValue("@schange", VS.ToDouble(txtchange.Text));
+                cm.Parameters.AddWithValue("@vat", Conversions.ToDouble(txtvat.Text));
+                cm.Parameters.AddWithValue("@discount", Conversions.ToDouble(txtdiscont.Text));
+                cm.Parameters.AddWithValue("@totalbill", Conversions.ToDouble(txtbill.Text));
+                cm.Parameters.AddWithValue("@cash", Conversions.ToDouble(txtcash.Text));
+                cm.Parameters.AddWithValue("@schange", Conversions.ToDouble(txtchange.Text));
                 // The insert runs on its own and the connection closes before the success message,
                 // so the sale is already stored when the message appears.
                 cm.ExecuteNonQuery();
@@ -707,14 +706,12 @@ namespace RESTO
                 // into the SQL text, which is why it passes through EscapeString first.
                 rs.printRecept("select c.id, p.description, c.price, c.qty, c.total from tblcart as c inner join tblproduct as p on c.pid=p.id where c.status like 'Completed' and c.transno like '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(My.MyProject.Forms.FrmPOS.lbltransaksi.Text) + "'");
                 rs.ShowDialog();
-                rs = null;
                 // loading chart
                 var pos = My.MyProject.Forms.FrmPOS;
                 // A new transaction number is taken only after the receipt dialog closes. Moving
                 // this earlier would make the receipt and cart update use the next transaction.
                 pos.lbltransaksi.Text = pos.GetTransno();
                 pos.LoadChart();
-                pos = null;
                 // Disposing the form closes the payment window once the POS is ready for the next
                 // transaction.
                 Dispose();
@@ -734,19 +731,19 @@ namespace RESTO
             try
             {
                 // gtotal = total
-                double gtotal = VS.ToDouble(txttotal.Text);
+                double gtotal = Conversions.ToDouble(txttotal.Text);
                 // Setting txtcash.Text inside its own TextChanged handler raises this handler
                 // again. Any value that fails numeric conversion skips to the catch block.
-                double paid = VS.ToDouble(Strings.Format(VS.ToDouble(txtcash.Text), "Rp, ###,###"));
+                double paid = Conversions.ToDouble(Strings.Format(Conversions.ToDouble(txtcash.Text), "Rp, ###,###"));
                 // change
-                double cchange = System.Convert.ToDouble(VS.ToDouble(txtcash.Text) - gtotal);
+                double cchange = Conversions.ToDouble(txtcash.Text) - gtotal;
                 // to display when error
-                if (cchange < Conversions.ToDouble("0"))
+                if (cchange < 0)
                 {
                     txtchange.Text = "0.00";
                     // When cash is below the total, the change is shown as zero and the cash box
                     // is rewritten with the reformatted amount.
-                    txtcash.Text = VS.ToString(paid);
+                    txtcash.Text = Conversions.ToString(paid);
                 }
                 else
                 {
@@ -776,7 +773,7 @@ namespace RESTO
             // be a nonzero divisor. With a bill of 1120 and a GetVat() of 1.12 this gives 1120 -
             // 1000 = 120. It also clears any discount and resets the total to the bill, so every
             // call starts from an undiscounted state.
-            txtvat.Text = Strings.Format(VS.ToDouble(txtbill.Text) - VS.ToDouble(txtbill.Text) / VS.ToDouble(GetVat()), "Rp, ###,###");
+            txtvat.Text = Strings.Format(Conversions.ToDouble(txtbill.Text) - Conversions.ToDouble(txtbill.Text) / Conversions.ToDouble(GetVat()), "Rp, ###,###");
             txtdiscont.Text = "0.00";
             txttotal.Text = txtbill.Text;
         }
@@ -796,7 +793,7 @@ namespace RESTO
                 // which lets the cashier confirm with a second key.
                 try
                 {
-                    txtcash.Text = Strings.Format(VS.ToDouble(txtcash.Text), "Rp, ###,###");
+                    txtcash.Text = Strings.Format(Conversions.ToDouble(txtcash.Text), "Rp, ###,###");
                     btnAccepPayment.Focus();
                 }
                 catch (Exception ex)
@@ -820,7 +817,6 @@ namespace RESTO
             frm.txtSenior.Focus();
             frm.loadRecord();
             frm.ShowDialog();
-            frm = null;
         }
 
         private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
