@@ -270,7 +270,7 @@ namespace RESTO
 		{
 			try
 			{
-				bool x = false;
+				bool found = false;
 				// The non-short-circuit | evaluates both comparisons; an empty box on either side
 				// stops the attempt before any database work.
 				if (Operators.CompareString(txtuser.Text, string.Empty, false) == 0 | Operators.CompareString(txtpass.Text, string.Empty, false) == 0)
@@ -284,16 +284,15 @@ namespace RESTO
 				// and compared with the stored column, so stored passwords must be SHA-224 hex
 				// strings or no login can succeed.
 				Module1.cm = new MySqlCommand("select * from tbluser where username=@username and password=sha2(@password,224)", Module1.cn);
-				var withBlock = Module1.cm;
-				withBlock.Parameters.AddWithValue("@username", txtuser.Text);
-				withBlock.Parameters.AddWithValue("@password", txtpass.Text);
+				Module1.cm.Parameters.AddWithValue("@username", txtuser.Text);
+				Module1.cm.Parameters.AddWithValue("@password", txtpass.Text);
 				Module1.dr = Module1.cm.ExecuteReader();
 				// Read is called once without checking its result; HasRows then decides, and only
 				// the first matching row supplies the session fields.
 				Module1.dr.Read();
 				if (Module1.dr.HasRows)
 				{
-					x = true;
+					found = true;
 					Module1.str_user = Module1.dr["username"].ToString();
 					// This holds the stored hash from the row, not the typed password.
 					Module1.str_pass = Module1.dr["password"].ToString();
@@ -302,7 +301,7 @@ namespace RESTO
 				}
 				else
 				{
-					x = false;
+					found = false;
 				}
 
 				// The shared reader must be closed before the shared connection closes and before
@@ -313,7 +312,7 @@ namespace RESTO
 				// starts over with empty fields.
 				txtuser.Clear();
 				txtpass.Clear();
-				if (x)
+				if (found)
 				{
 					Module1.LogHistory("IN");
 					Interaction.MsgBox("Selamat datang - " + Module1.str_nama, MsgBoxStyle.Information, null);
@@ -339,24 +338,24 @@ namespace RESTO
 					}
 					else
 					{
-						var withBlock1 = My.MyProject.Forms.FrmPOS;
+						var pos = My.MyProject.Forms.FrmPOS;
 						// The order and end-shift buttons are enabled only while the shift status
 						// check reports true; otherwise only start is enabled.
 						if (Module1.CheckStatus())
 						{
-							withBlock1.btnNewOrder.Enabled = true;
-							withBlock1.btnstart.Enabled = false;
-							withBlock1.btnend.Enabled = true;
+							pos.btnNewOrder.Enabled = true;
+							pos.btnstart.Enabled = false;
+							pos.btnend.Enabled = true;
 						}
 						else
 						{
-							withBlock1.btnstart.Enabled = true;
-							withBlock1.btnend.Enabled = false;
+							pos.btnstart.Enabled = true;
+							pos.btnend.Enabled = false;
 						}
 
-						withBlock1.lblName.Text = "Nama: " + Module1.str_nama;
-						withBlock1.LblRole.Text = "Role: " + Module1.str_role;
-						withBlock1.Show();
+						pos.lblName.Text = "Nama: " + Module1.str_nama;
+						pos.LblRole.Text = "Role: " + Module1.str_role;
+						pos.Show();
 						Hide();
 					}
 				}
