@@ -114,13 +114,10 @@ namespace RESTO
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var mess = ex;
                 // A product whose image cannot be read stops the loading here; the shared
                 // connection is closed, so the next Open does not fail.
                 Module1.cn.Close();
-                Interaction.MsgBox(mess.Message, MsgBoxStyle.Critical);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 
@@ -164,13 +161,10 @@ namespace RESTO
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var mess = ex;
                 // The connection is shared through Module1, so it is closed here as well;
                 // otherwise a failure would leave it open and the next Open would throw.
                 Module1.cn.Close();
-                Interaction.MsgBox(mess.Message, MsgBoxStyle.Critical);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 
@@ -317,11 +311,8 @@ namespace RESTO
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var mess = ex;
                 Module1.cn.Close();
-                Interaction.MsgBox(mess.Message, MsgBoxStyle.Critical);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
 
             return functionReturnValue;
@@ -466,11 +457,8 @@ namespace RESTO
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var mess = ex;
                 Module1.cn.Close();
-                Interaction.MsgBox(mess.Message, MsgBoxStyle.Critical);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 

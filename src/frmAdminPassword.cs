@@ -61,11 +61,8 @@ namespace RESTO
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var E = ex;
                 Module1.cn.Close();
-                Interaction.MsgBox(E.Message, MsgBoxStyle.Critical, null);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
             }
         }
 
@@ -99,11 +96,8 @@ namespace RESTO
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var E = ex;
                 Module1.cn.Close();
-                Interaction.MsgBox(E.Message, MsgBoxStyle.Critical, null);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
             }
         }
     }

@@ -70,16 +70,13 @@ namespace RESTO
                 // gets both the total and the discount.
                 My.MyProject.Forms.frmSattle.txtdiscont.Text = Strings.Format(Conversions.ToDouble(txtAmount.Text) - total, "Rp, ###,###");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                Exception a = ex;
                 // When a box is empty or not numeric, the conversions throw, and so does a diner
                 // count of zero. The bill is then reloaded from the settlement screen and the total
                 // is reset.
                 txtAmount.Text = My.MyProject.Forms.frmSattle.txtbill.Text;
                 txttotal.Text = "0.00";
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -128,11 +125,8 @@ namespace RESTO
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                Exception a = ex;
                 Module1.cn.Close();
-                Interaction.MsgBox(a.Message, Constants.vbCritical, null);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, Constants.vbCritical, null);
             }
         }
 
@@ -152,11 +146,8 @@ namespace RESTO
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                Exception a = ex;
                 Module1.cn.Close();
-                Interaction.MsgBox(a.Message, Constants.vbCritical, null);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, Constants.vbCritical, null);
             }
         }
 
@@ -180,11 +171,8 @@ namespace RESTO
                     }
                     catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex);
-                        Exception a = ex;
                         Module1.cn.Close();
-                        Interaction.MsgBox(a.Message, Constants.vbCritical, null);
-                        ProjectData.ClearProjectError();
+                        Interaction.MsgBox(ex.Message, Constants.vbCritical, null);
                     }
                 }
             }

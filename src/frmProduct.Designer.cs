@@ -330,11 +330,9 @@ namespace RESTO
                         previous?.Dispose();
                         OpenFileDialog1.FileName = dialog2.FileName;
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        Interaction.MsgBox(exception1.Message, MsgBoxStyle.Critical, null);
-                        ProjectData.ClearProjectError();
+                        Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
                     }
                 }
             }
@@ -379,13 +377,10 @@ namespace RESTO
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 Module1.cn.Close();
-                Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, null);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
             }
         }
 
@@ -479,13 +474,10 @@ namespace RESTO
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 Module1.cn.Close();
-                Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, null);
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
             }
         }
 

@@ -442,11 +442,9 @@ namespace RESTO {
                 Module1.cn.Close();
             }
             catch (Exception ex) {
-                ProjectData.SetProjectError(ex);
                 // The shared connection is closed, so the next Open does not fail.
                 Module1.cn.Close();
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
-                ProjectData.ClearProjectError();
             }
             var loopTo = DataGridView1.Rows.Count - 1;
             for (count = 0; count <= loopTo; count++) {
@@ -490,10 +488,8 @@ namespace RESTO {
                     Module1.cn.Close();
                 }
                 catch (Exception ex) {
-                    ProjectData.SetProjectError(ex);
                     Module1.cn.Close();
                     Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
-                    ProjectData.ClearProjectError();
                     return;
                 }
                 frmPro.LoadCategory();
@@ -512,10 +508,8 @@ namespace RESTO {
                         Module1.cn.Close();
                     }
                     catch (Exception ex) {
-                        ProjectData.SetProjectError(ex);
                         Module1.cn.Close();
                         Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
-                        ProjectData.ClearProjectError();
                         return;
                     }
                     Module1.AuditTrial("Delete Product " + DataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString() + "; category " + DataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString() + "; price " + DataGridView1.Rows[e.RowIndex].Cells[3].Value.ToString());
