@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Microsoft.VisualBasic;
@@ -32,10 +31,9 @@ namespace RESTO
 
         private void btnProduct_Click_1(object sender, EventArgs e)
         {
-            var frm = RESTO.My.MyProject.Forms.frmProductList;
+            var frm = My.MyProject.Forms.frmProductList;
             frm.LoadRecord();
             frm.ShowDialog();
-            frm = null;
         }
 
         public void LoadMenu()
@@ -154,10 +152,9 @@ namespace RESTO
 
                 Module1.dr.Close();
                 Module1.cn.Close();
-                var f = RESTO.My.MyProject.Forms.frmQty;
+                var f = My.MyProject.Forms.frmQty;
                 f.AddToChart(n, p, w);
                 f.Show();
-                f = null;
             }
             catch (Exception ex)
             {
@@ -176,20 +173,18 @@ namespace RESTO
                 // Nothing after this line touches this form's controls.
                 Dispose();
                 Module1.LogHistory("OUT");
-                var frm = RESTO.My.MyProject.Forms.frmLogin;
+                var frm = My.MyProject.Forms.frmLogin;
                 frm.txtuser.Focus();
                 frm.Show();
-                frm = null;
             }
         }
 
         private void btnTable_Click(object sender, EventArgs e)
         {
-            var frm = RESTO.My.MyProject.Forms.frmTable;
+            var frm = My.MyProject.Forms.frmTable;
             frm.btnupdate.Enabled = false;
             frm.LoadRecord();
             frm.ShowDialog();
-            frm = null;
         }
 
         public void Loadcategory()
@@ -267,10 +262,9 @@ namespace RESTO
             if (Module1.CheckTransaksi())
             {
                 lbltransaksi.Text = GetTransno();
-                var frm = RESTO.My.MyProject.Forms.frmSelectTable;
+                var frm = My.MyProject.Forms.frmSelectTable;
                 frm.LoadTable();
                 frm.ShowDialog();
-                frm = null;
                 LoadChart();
             }
             else
@@ -374,22 +368,21 @@ namespace RESTO
             // KeyPreview, set in Load, lets the form see these keys before the focused control
             // does. F5 is not handled here, although two buttons are labelled with it.
             if (e.KeyCode == Keys.F1)
-                btnNewOrder_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                btnNewOrder_Click(sender, e);
             else if (e.KeyCode == Keys.F2 && btnsattle.Enabled)
-                btnsattle_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                btnsattle_Click(sender, e);
             else if (e.KeyCode == Keys.F3)
-                btncancelOrder_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                btncancelOrder_Click(sender, e);
             else if (e.KeyCode == Keys.F4)
-                btnSales_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                btnSales_Click(sender, e);
         }
 
         private void btnsattle_Click(object sender, EventArgs e)
         {
-            var frm = RESTO.My.MyProject.Forms.frmSattle;
+            var frm = My.MyProject.Forms.frmSattle;
             frm.txtbill.Text = lblTotal.Text;
             frm.CalculateVat();
             frm.ShowDialog();
-            frm = null;
         }
 
         private void btnstart_Click(object sender, EventArgs e)
@@ -398,9 +391,8 @@ namespace RESTO
             // if today has no tblstart row with status close.
             if (Module1.CheckTransaksi())
             {
-                var frm = RESTO.My.MyProject.Forms.frmStart;
+                var frm = My.MyProject.Forms.frmStart;
                 frm.ShowDialog();
-                frm = null;
             }
             else
             {
@@ -416,9 +408,8 @@ namespace RESTO
                 Module1.cn.Close();
                 if (_r == 0)
                 {
-                    var frm = RESTO.My.MyProject.Forms.frmStart;
+                    var frm = My.MyProject.Forms.frmStart;
                     frm.ShowDialog();
-                    frm = null;
                 }
                 else
                 {
@@ -464,21 +455,19 @@ namespace RESTO
 
         private void btnSales_Click(object sender, EventArgs e)
         {
-            var frm = RESTO.My.MyProject.Forms.frmDailySales;
+            var frm = My.MyProject.Forms.frmDailySales;
             // The report title uses today's date, formatted by the current culture's month
             // abbreviation.
             frm.TlLabelSales.Text = "DAILY SALES [" + DateAndTime.Now.ToString("MMM-dd-yyyy") + "]";
             frm.GenerateSales();
             frm.ShowDialog();
-            frm = null;
         }
 
         private void btncancelOrder_Click(object sender, EventArgs e)
         {
-            var frm = RESTO.My.MyProject.Forms.frmCancelOrder;
+            var frm = My.MyProject.Forms.frmCancelOrder;
             frm.loadRecord();
             frm.ShowDialog();
-            frm = null;
         }
     }
 }

@@ -113,7 +113,6 @@ namespace RESTO
                     cmd.Parameters.AddWithValue("@nama", txtnama.Text);
                     cmd.Parameters.AddWithValue("@sdate", sdate);
                     cmd.ExecuteNonQuery();
-                    cmd = null;
                     Module1.cn.Close();
                     Interaction.MsgBox("data sukses di tambah", Constants.vbInformation, null);
                     txtid.Clear();

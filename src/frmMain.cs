@@ -15,7 +15,6 @@ namespace RESTO
             var frm = My.MyProject.Forms.frmProductList;
             frm.LoadRecord();
             frm.ShowDialog();
-            frm = null;
         }
 
         private void btnTable_Click(object sender, EventArgs e)
@@ -24,7 +23,6 @@ namespace RESTO
             frm.btnupdate.Enabled = false;
             frm.LoadRecord();
             frm.ShowDialog();
-            frm = null;
         }
 
         private void btnUser_Click(object sender, EventArgs e)
@@ -40,7 +38,6 @@ namespace RESTO
             frm.LoadMounthSales();
             frm.LoadDateSales();
             frm.ShowDialog();
-            frm = null;
         }
 
         private void btnSalesDetail_Click(object sender, EventArgs e)
@@ -48,7 +45,6 @@ namespace RESTO
             var frm = My.MyProject.Forms.frmSalesDetail;
             frm.LoadSales();
             frm.ShowDialog();
-            frm = null;
         }
 
         private void btnLogout_Click(object sender, EventArgs e)
@@ -60,7 +56,6 @@ namespace RESTO
                 var frm = My.MyProject.Forms.frmLogin;
                 frm.txtuser.Focus();
                 frm.Show();
-                frm = null;
             }
         }
     }

@@ -307,7 +307,7 @@ namespace RESTO
 
         private void btnCategory_Click(object sender, EventArgs e)
         {
-            RESTO.My.MyProject.Forms.frmCategory.ShowDialog();
+            My.MyProject.Forms.frmCategory.ShowDialog();
         }
 
         private void btnBrowserimage_Click(object sender, EventArgs e)
@@ -369,9 +369,9 @@ namespace RESTO
                             Module1.AuditTrial("Add New Product  " + txtdesc.Text + "; category " + cbCategory.Text + "; price " + txtprice.Text);
                             Interaction.MsgBox("Data berhasil di simpan", MsgBoxStyle.Information, null);
                             this.Cancel();
-                            RESTO.My.MyProject.Forms.frmProductList.LoadRecord();
-                            RESTO.My.MyProject.Forms.FrmPOS.Loadcategory();
-                            RESTO.My.MyProject.Forms.FrmPOS.LoadMenu();
+                            My.MyProject.Forms.frmProductList.LoadRecord();
+                            My.MyProject.Forms.FrmPOS.Loadcategory();
+                            My.MyProject.Forms.FrmPOS.LoadMenu();
                         }
                         Module1.Dashboard();
                     }
@@ -469,7 +469,7 @@ namespace RESTO
                         Module1.AuditTrial("Update Product " + txtdesc.Text + "; category " + cbCategory.Text + "; price " + txtprice.Text);
                         Interaction.MsgBox("Data berhasil di Update", MsgBoxStyle.Information, null);
                         this.Cancel();
-                        RESTO.My.MyProject.Forms.frmProductList.LoadRecord();
+                        My.MyProject.Forms.frmProductList.LoadRecord();
                         base.Dispose();
                     }
                 }

@@ -424,7 +424,6 @@ namespace RESTO {
             frmPro.btnupdate.Enabled = false;
             frmPro.LoadCategory();
             frmPro.ShowDialog();
-            frmPro = null;
         }
 
         public void LoadRecord() {
@@ -496,7 +495,6 @@ namespace RESTO {
                 frmPro.btnsave.Enabled = false;
                 frmPro.btnupdate.Enabled = true;
                 frmPro.ShowDialog();
-                frmPro = null;
             }
             else if ((colName == "colDelete")) {
                 if (Interaction.MsgBox("Delete data ini", MsgBoxStyle.YesNo | MsgBoxStyle.Question) == MsgBoxResult.Yes) {
