@@ -121,8 +121,8 @@ namespace RESTO
 
         public void select_Click(object sender, EventArgs e)
         {
-            double p = default;
-            bool w = default;
+            double price = default;
+            bool weight = default;
             try
             {
                 if (Operators.CompareString(lbltransaksi.Text, string.Empty, false) == 0)
@@ -133,27 +133,27 @@ namespace RESTO
 
                 // Late binding reads "tag" by name from any sender type, so the picture and the
                 // labels share one handler.
-                string n = NewLateBinding.LateGet(sender, null, "tag", new object[] {}, null, null, null).ToString();
+                string id = NewLateBinding.LateGet(sender, null, "tag", new object[] {}, null, null, null).ToString();
                 Module1.cn.Open();
                 Module1.cm = new MySqlCommand("select * from tblproduct where id like @id", Module1.cn);
-                Module1.cm.Parameters.AddWithValue("@id", n);
+                Module1.cm.Parameters.AddWithValue("@id", id);
                 Module1.dr = Module1.cm.ExecuteReader();
                 // If no row matches, price stays 0 and weight stays false, and the item is still
                 // passed on to the cart form with those values.
                 Module1.dr.Read();
                 if (Module1.dr.HasRows)
                 {
-                    p = Conversions.ToDouble(Module1.dr["price"].ToString());
+                    price = Conversions.ToDouble(Module1.dr["price"].ToString());
                     // ToBoolean on the text of the weight column accepts "True"/"False" or a
                     // numeric string, where nonzero counts as true. Any other text throws and is
                     // reported by the catch.
-                    w = Conversions.ToBoolean(Module1.dr["weight"].ToString());
+                    weight = Conversions.ToBoolean(Module1.dr["weight"].ToString());
                 }
 
                 Module1.dr.Close();
                 Module1.cn.Close();
                 var f = My.MyProject.Forms.frmQty;
-                f.AddToChart(n, p, w);
+                f.AddToChart(id, price, weight);
                 f.Show();
             }
             catch (Exception ex)
@@ -280,7 +280,7 @@ namespace RESTO
         /// </summary>
         public string GetTransno()
         {
-            string functionReturnValue = null;
+            string transno = null;
             try
             {
                 string d = DateAndTime.Now.ToString("yyyyMMdd");
@@ -292,12 +292,12 @@ namespace RESTO
                 // Only rows already written to tblcart count. Two new orders opened before either
                 // adds an item receive the same number.
                 if (Module1.dr.HasRows)
-                    functionReturnValue = Conversions.ToString(checked(Conversions.ToLong(Module1.dr["transno"].ToString()) + 1L));
+                    transno = Conversions.ToString(checked(Conversions.ToLong(Module1.dr["transno"].ToString()) + 1L));
                 else
                 {
                     // On error the catch leaves the result null, and the caller shows an empty
                     // transaction label.
-                    functionReturnValue = d + "0001";
+                    transno = d + "0001";
                 }
 
                 Module1.dr.Close();
@@ -309,14 +309,14 @@ namespace RESTO
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
 
-            return functionReturnValue;
+            return transno;
         }
 
         private void DataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            string _columnName = DataGridView1.Columns[e.ColumnIndex].Name;
+            string colName = DataGridView1.Columns[e.ColumnIndex].Name;
             // Only the image column deletes. Clicks in other cells are ignored.
-            if (Operators.CompareString(_columnName, "colDel", false) == 0)
+            if (Operators.CompareString(colName, "colDel", false) == 0)
             {
                 if (Interaction.MsgBox("Delete data ini", MsgBoxStyle.YesNo | MsgBoxStyle.Question) == MsgBoxResult.Yes)
                 {
@@ -342,23 +342,23 @@ namespace RESTO
             Module1.cm.Parameters.AddWithValue("@tableno", lbltable.Text);
             Module1.dr = Module1.cm.ExecuteReader();
             Module1.dr.Read();
-            bool i;
-            string _id = null;
+            bool found;
+            string transno = null;
             if (Module1.dr.HasRows)
             {
-                i = true;
-                _id = Module1.dr["transno"].ToString();
+                found = true;
+                transno = Module1.dr["transno"].ToString();
             }
             else
             {
-                i = false;
+                found = false;
             }
 
             Module1.dr.Close();
             Module1.cn.Close();
-            if (i)
+            if (found)
             {
-                lbltransaksi.Text = _id;
+                lbltransaksi.Text = transno;
                 LoadChart();
             }
         }
@@ -404,9 +404,9 @@ namespace RESTO
                 Module1.cm.Parameters.AddWithValue("@sdate", d);
                 // ExecuteScalar returns the first column of the first row, or null when no row
                 // matches, and ToInteger maps null to 0.
-                int _r = Conversions.ToInteger(Module1.cm.ExecuteScalar());
+                int closedId = Conversions.ToInteger(Module1.cm.ExecuteScalar());
                 Module1.cn.Close();
-                if (_r == 0)
+                if (closedId == 0)
                 {
                     var frm = My.MyProject.Forms.frmStart;
                     frm.ShowDialog();
@@ -424,12 +424,10 @@ namespace RESTO
             {
                 Module1.cn.Open();
                 Module1.cm = new MySqlCommand("select count(*) from tblcart where status like 'Pending'", Module1.cn);
-                // The count arrives as a numeric object; it is converted through double and
-                // rounded to get an int.
-                int i = Conversions.ToInteger(Math.Round(Conversions.ToDouble(Module1.cm.ExecuteScalar())));
+                int pending = Conversions.ToInteger(Module1.cm.ExecuteScalar());
                 Module1.cn.Close();
                 // The day cannot be closed while any cart row anywhere is Pending.
-                if (i > 0)
+                if (pending > 0)
                 {
                     Interaction.MsgBox("Please Sattle yang pending billing", MsgBoxStyle.Information);
                     return;
