@@ -312,23 +312,22 @@ namespace RESTO
 
         private void btnBrowserimage_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog = new OpenFileDialog
+            using (OpenFileDialog dialog = new OpenFileDialog
             {
                 Filter = "(image Files)|*.jpg;*.png;*.bmp;*.gif;*.ico|jpg,|*.jpg|Png,|*.png|Bmp,|*.bmp|gif,|*gif|ico,|*ico",
                 Multiselect = false,
                 Title = "select Image"
-            };
-            using (OpenFileDialog dialog2 = dialog)
+            })
             {
-                if (dialog2.ShowDialog() == DialogResult.OK)
+                if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
                         // The image shown before is disposed once the new one has loaded.
                         Image previous = PictureBox1.BackgroundImage;
-                        PictureBox1.BackgroundImage = Image.FromFile(dialog2.FileName);
+                        PictureBox1.BackgroundImage = Image.FromFile(dialog.FileName);
                         previous?.Dispose();
-                        OpenFileDialog1.FileName = dialog2.FileName;
+                        OpenFileDialog1.FileName = dialog.FileName;
                     }
                     catch (Exception ex)
                     {
@@ -357,13 +356,12 @@ namespace RESTO
                             byte[] buffer = stream.ToArray();
                             Module1.cn.Open();
                             Module1.cm = new MySqlCommand("insert into tblproduct (description,price,category,weight,image,Status)values(@description,@price,@category,@weight,@image,@Status)", Module1.cn);
-                            MySqlParameterCollection parameters = Module1.cm.Parameters;
-                            parameters.AddWithValue("@description", txtdesc.Text);
-                            parameters.AddWithValue("@price", txtprice.Text);
-                            parameters.AddWithValue("@category", cbCategory.Text);
-                            parameters.AddWithValue("@weight", CheckBox1.Checked.ToString());
-                            parameters.AddWithValue("@image", buffer);
-                            parameters.AddWithValue("@Status", cbstatus.Text);
+                            Module1.cm.Parameters.AddWithValue("@description", txtdesc.Text);
+                            Module1.cm.Parameters.AddWithValue("@price", txtprice.Text);
+                            Module1.cm.Parameters.AddWithValue("@category", cbCategory.Text);
+                            Module1.cm.Parameters.AddWithValue("@weight", CheckBox1.Checked.ToString());
+                            Module1.cm.Parameters.AddWithValue("@image", buffer);
+                            Module1.cm.Parameters.AddWithValue("@Status", cbstatus.Text);
                             Module1.cm.ExecuteNonQuery();
                             Module1.cn.Close();
                             Module1.AuditTrial("Add New Product  " + txtdesc.Text + "; category " + cbCategory.Text + "; price " + txtprice.Text);
@@ -456,14 +454,13 @@ namespace RESTO
                         byte[] buffer = stream.ToArray();
                         Module1.cn.Open();
                         Module1.cm = new MySqlCommand("Update tblproduct set description=@description,price=@price,category=@category,weight=@weight,image=@image,Status=@Status where Id=@id", Module1.cn);
-                        MySqlParameterCollection parameters = Module1.cm.Parameters;
-                        parameters.AddWithValue("@description", txtdesc.Text);
-                        parameters.AddWithValue("@price", txtprice.Text);
-                        parameters.AddWithValue("@category", cbCategory.Text);
-                        parameters.AddWithValue("@weight", CheckBox1.Checked.ToString());
-                        parameters.AddWithValue("@image", buffer);
-                        parameters.AddWithValue("@Status", cbstatus.Text);
-                        parameters.AddWithValue("@id", txtid.Text);
+                        Module1.cm.Parameters.AddWithValue("@description", txtdesc.Text);
+                        Module1.cm.Parameters.AddWithValue("@price", txtprice.Text);
+                        Module1.cm.Parameters.AddWithValue("@category", cbCategory.Text);
+                        Module1.cm.Parameters.AddWithValue("@weight", CheckBox1.Checked.ToString());
+                        Module1.cm.Parameters.AddWithValue("@image", buffer);
+                        Module1.cm.Parameters.AddWithValue("@Status", cbstatus.Text);
+                        Module1.cm.Parameters.AddWithValue("@id", txtid.Text);
                         Module1.cm.ExecuteNonQuery();
                         Module1.cn.Close();
                         Module1.AuditTrial("Update Product " + txtdesc.Text + "; category " + cbCategory.Text + "; price " + txtprice.Text);
