@@ -445,10 +445,8 @@ namespace RESTO {
                 Module1.cn.Close();
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
-            var loopTo = DataGridView1.Rows.Count - 1;
-            for (count = 0; count <= loopTo; count++) {
-                var row = DataGridView1.Rows[count];
-                row.Height = 60;
+            for (count = 0; count < DataGridView1.Rows.Count; count++) {
+                DataGridView1.Rows[count].Height = 60;
             }
             ((DataGridViewImageColumn)DataGridView1.Columns["Column8"]).ImageLayout = DataGridViewImageCellLayout.Stretch;
         }
@@ -468,19 +466,18 @@ namespace RESTO {
                     Module1.dr = Module1.cm.ExecuteReader();
                     while (Module1.dr.Read()) {
                         {
-                            var withBlock = frmPro;
                             long arraySize = Module1.dr.GetBytes(0, 0, null, 0, 0);
                             var imageData = new byte[(int)arraySize + 1];
                             Module1.dr.GetBytes(0, 0, imageData, 0, (int)arraySize);
                             var ms = new System.IO.MemoryStream(imageData);
-                            var imagekosong = new System.Drawing.Bitmap(ms);
-                            withBlock.PictureBox1.BackgroundImage = imagekosong;
-                            withBlock.txtid.Text = DataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
-                            withBlock.txtdesc.Text = DataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString();
-                            withBlock.cbCategory.Text = DataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString();
-                            withBlock.txtprice.Text = DataGridView1.Rows[e.RowIndex].Cells[3].Value.ToString();
-                            withBlock.cbstatus.Text = DataGridView1.Rows[e.RowIndex].Cells[7].Value.ToString();
-                            withBlock.CheckBox1.Checked = Conversions.ToBoolean(DataGridView1.Rows[e.RowIndex].Cells[5].Value.ToString());
+                            var image = new System.Drawing.Bitmap(ms);
+                            frmPro.PictureBox1.BackgroundImage = image;
+                            frmPro.txtid.Text = DataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
+                            frmPro.txtdesc.Text = DataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString();
+                            frmPro.cbCategory.Text = DataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString();
+                            frmPro.txtprice.Text = DataGridView1.Rows[e.RowIndex].Cells[3].Value.ToString();
+                            frmPro.cbstatus.Text = DataGridView1.Rows[e.RowIndex].Cells[7].Value.ToString();
+                            frmPro.CheckBox1.Checked = Conversions.ToBoolean(DataGridView1.Rows[e.RowIndex].Cells[5].Value.ToString());
                         }
                     }
                     Module1.dr.Close();
