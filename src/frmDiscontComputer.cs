@@ -21,14 +21,14 @@ namespace RESTO
         /// </summary>
         private void txtSenior_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            int a = Strings.Asc(e.KeyChar);
-            if (a >= 48 && a <= 57)
+            int keyAscii = Strings.Asc(e.KeyChar);
+            if (keyAscii >= 48 && keyAscii <= 57)
             {
             }
-            else if (a == 46)
+            else if (keyAscii == 46)
             {
             }
-            else if (a == 8)
+            else if (keyAscii == 8)
             {
             }
             else
@@ -101,18 +101,17 @@ namespace RESTO
                 }
                 else if (Interaction.MsgBox("Yakin ingin tambah data ini ?", Constants.vbYesNo | Constants.vbQuestion, null) == MsgBoxResult.Yes)
                 {
-                    string sdate = Conversions.ToString(Strings.Format(DateAndTime.Now, "yyyy-MM-dd"));
+                    string sdate = Strings.Format(DateAndTime.Now, "yyyy-MM-dd");
 
                     Module1.cn.Open();
                     Module1.cm = new MySqlCommand("insert into tblsenior (transno,sid,nama,sdate) values (@transno,@sid,@nama,@sdate)", Module1.cn);
-                    var cmd = Module1.cm;
                     // Rows are keyed to the transaction number shown on the POS screen. This
                     // number is also what loadRecord filters on.
-                    cmd.Parameters.AddWithValue("@transno", My.MyProject.Forms.FrmPOS.lbltransaksi.Text);
-                    cmd.Parameters.AddWithValue("@sid", txtid.Text);
-                    cmd.Parameters.AddWithValue("@nama", txtnama.Text);
-                    cmd.Parameters.AddWithValue("@sdate", sdate);
-                    cmd.ExecuteNonQuery();
+                    Module1.cm.Parameters.AddWithValue("@transno", My.MyProject.Forms.FrmPOS.lbltransaksi.Text);
+                    Module1.cm.Parameters.AddWithValue("@sid", txtid.Text);
+                    Module1.cm.Parameters.AddWithValue("@nama", txtnama.Text);
+                    Module1.cm.Parameters.AddWithValue("@sdate", sdate);
+                    Module1.cm.ExecuteNonQuery();
                     Module1.cn.Close();
                     Interaction.MsgBox("data sukses di tambah", Constants.vbInformation, null);
                     txtid.Clear();

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using MetroFramework.Forms;
-using RESTO;
 using static RESTO.Module1;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
